@@ -1,0 +1,9 @@
+namespace FileManagerPlugin
+{
+    public class WebMethods
+    {
+        public class DirectoryListing { }
+
+        public class FileChunkData { }
+    }
+}
