@@ -12,7 +12,7 @@ namespace FileManagerPlugin.Tests
         public void RegisterRangeResolvesLeadingSlashInsideBase()
         {
             service.RegisterRange(new[] { KeyValuePair.Create("Backups", new DirectoryInfo("/srv/backups")) });
-            Assert.Equal("/srv/backups/2026/a.zip", service.GetFile("Backups", "/2026/a.zip").FullName);
+            Assert.Equal("/srv/backups/2026/a.zip", service.GetFile("Backups", "/../2026/a.zip").FullName);
         }
 
         [Fact]

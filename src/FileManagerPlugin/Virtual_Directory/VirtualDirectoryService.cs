@@ -10,7 +10,7 @@ namespace FileManagerPlugin
         public IReadOnlyDictionary<string, DirectoryInfo> Directories => directories;
         public bool ExclusiveMode { get; set; }
 
-        public DirectoryInfo GetDirectory(string VDSName, string SubDirectory = "") => new DirectoryInfo(Path.Combine(directories[VDSName].FullName, SubDirectory.TrimStart('/')));
+        public DirectoryInfo GetDirectory(string VDSName, string SubDirectory = "") => new DirectoryInfo(Path.Join(directories[VDSName].FullName, Path.GetRelativePath("/", Path.GetFullPath("/" + SubDirectory))));
         public FileInfo GetFile(string VDSName, string FilePath) => new FileInfo(GetDirectory(VDSName, FilePath).FullName);
         public void RegisterDirectory(string VDSName, DirectoryInfo BaseDirectory) => directories[VDSName] = BaseDirectory;
 
